@@ -1,0 +1,48 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace ViolationNOT.Tests
+{
+    public class Tests
+    {
+        static Tests()
+        {
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) => e.Name.StartsWith("PresentationFramework,") ? typeof(Tests).Assembly : null;
+            File.Delete("elbemex.db");
+            new SQLiteCommand(File.ReadAllText("elbemex.sql"), new SQLiteConnection("data source=elbemex.db").OpenAndReturn()).ExecuteNonQuery();
+        }
+
+        [Fact]
+        public void StatusFollowsReview()
+        {
+            Assert.Equal("В обработке", new Violation().StrigFormatIsReviewed);
+            Assert.Equal("Отклонено x", new Violation { IsReviewed = false, Comment = "x" }.StrigFormatIsReviewed);
+            Assert.Equal("Подтверждено", new Violation { IsReviewed = true }.StrigFormatIsReviewed);
+        }
+
+        [Fact]
+        public void RegisteredUserSignsIn()
+        {
+            DB.db.User.Add(new User { Login = "ivan", Password = "1", IDRole = 1 });
+            DB.TrySave();
+            User user = new elbemexEntities().User.First(x => x.Login == "ivan");
+            Assert.Equal("1", user.Password);
+            Assert.Equal(1, user.IDRole);
+        }
+
+        [Fact]
+        public void FiledViolationIsListed()
+        {
+            var user = new User { Login = "petr", IDRole = 1 };
+            var violation = new Violation { Photo = new byte[] { 0, 255 }, ViolationType = DB.db.ViolationType.ToList()[0], User = user };
+            DB.db.Violation.Add(violation);
+            DB.TrySave();
+            Violation saved = new elbemexEntities().Violation.Single(x => x.IDUser == user.UserID);
+            Assert.Equal(violation.Photo, saved.Photo);
+            Assert.Equal("Нарушение ПДД", saved.ViolationType.TypeName);
+        }
+    }
+}
