@@ -1,5 +1,4 @@
-/* Stand-in for SQLite.Interop, System.Data.SQLite's native part, which NuGet ships for Windows
-   only: the *_interop entry points that the program calls, over libsqlite3. */
+/* Stand-in for SQLite.Interop, System.Data.SQLite's Windows-only native part, over libsqlite3. */
 #include <sqlite3.h>
 
 static void last_rows_affected(sqlite3_context *c, int n, sqlite3_value **v)
