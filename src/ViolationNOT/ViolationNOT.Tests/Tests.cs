@@ -26,10 +26,11 @@ namespace ViolationNOT.Tests
         [Fact]
         public void RegisteredUserSignsIn()
         {
-            DB.db.User.Add(new User { Login = "ivan", Password = "1", IDRole = 1 });
+            DB.db.User.Add(new User { Login = "ivan", Password = Helper.Hash("1", null), IDRole = 1 });
             DB.TrySave();
             User user = new elbemexEntities().User.First(x => x.Login == "ivan");
-            Assert.Equal("1", user.Password);
+            Assert.NotEqual(user.Password, Helper.Hash("2", user.Password));
+            Assert.Equal(user.Password, Helper.Hash("1", user.Password));
             Assert.Equal(1, user.IDRole);
         }
 

@@ -36,7 +36,7 @@ namespace ViolationNOT
                 }
                 else
                 {
-                    if (user.Password != Password)
+                    if (user.Password != Helper.Hash(Password, user.Password))
                     {
                         Helper.ErroreMessage("Неверный пароль");
                         return false;

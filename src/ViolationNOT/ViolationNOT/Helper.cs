@@ -1,3 +1,5 @@
+using System;
+using System.Security.Cryptography;
 using System.Windows;
 
 namespace ViolationNOT
@@ -13,6 +15,12 @@ namespace ViolationNOT
         public static void InformMessage(string Message)
         {
             MessageBox.Show($"{Message}", "Информация", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+        }
+
+        public static string Hash(string Password, string Stored)
+        {
+            var hash = Stored == null ? new Rfc2898DeriveBytes(Password, 16, 10000) : new Rfc2898DeriveBytes(Password, Convert.FromBase64String(Stored.Remove(24)), 10000);
+            return Convert.ToBase64String(hash.Salt) + Convert.ToBase64String(hash.GetBytes(32));
         }
     }
 }

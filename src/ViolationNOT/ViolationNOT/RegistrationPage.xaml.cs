@@ -28,7 +28,7 @@ namespace ViolationNOT
                 Helper.ErroreMessage("Логин уже занят");
                 return false;
             }
-            DB.db.User.Add(new User { Login = Login, Password = Password, IDRole = 1 });
+            DB.db.User.Add(new User { Login = Login, Password = Helper.Hash(Password, null), IDRole = 1 });
             DB.TrySave();
             Helper.InformMessage("Вы зарегистрированы");
             ManagerFrame.MainFrame.GoBack();
