@@ -3,6 +3,10 @@ namespace System.Windows
 {
     public class Application { }
     public class Window { }
+    public enum MessageBoxButton { }
+    public enum MessageBoxImage { }
+    public enum MessageBoxResult { }
+    public class MessageBox { public static MessageBoxResult Show(string text, string caption, MessageBoxButton button, MessageBoxImage icon) => 0; }
 }
 
 namespace System.Windows.Controls

@@ -37,10 +37,12 @@ namespace ViolationNOT.Tests
         [Fact]
         public void FiledViolationIsListed()
         {
+            DB.db.ViolationType.Add(new ViolationType { ViolationTypeID = 1 });
+            Assert.False(DB.TrySave());
             var user = new User { Login = "petr", IDRole = 1 };
             var violation = new Violation { Photo = new byte[] { 0, 255 }, ViolationType = DB.db.ViolationType.ToList()[0], User = user };
             DB.db.Violation.Add(violation);
-            DB.TrySave();
+            Assert.True(DB.TrySave());
             Violation saved = new elbemexEntities().Violation.Single(x => x.IDUser == user.UserID);
             Assert.Equal(violation.Photo, saved.Photo);
             Assert.Equal("Нарушение ПДД", saved.ViolationType.TypeName);

@@ -59,7 +59,7 @@ namespace ViolationNOT
             violation.Photo = File.ReadAllBytes(FilePath);
 
             DB.db.Violation.Add(violation);
-            DB.TrySave();
+            if (!DB.TrySave()) return;
 
 
             Helper.InformMessage("Запрос принят");

@@ -29,7 +29,7 @@ namespace ViolationNOT
                 return false;
             }
             DB.db.User.Add(new User { Login = Login, Password = Helper.Hash(Password, null), IDRole = 1 });
-            DB.TrySave();
+            if (!DB.TrySave()) return false;
             Helper.InformMessage("Вы зарегистрированы");
             ManagerFrame.MainFrame.GoBack();
             return true;
