@@ -56,7 +56,7 @@ namespace ViolationNOT
 
             violation.ViolationType = CmbType.SelectedItem as ViolationType;
             violation.User = Helper.AuthUser;
-            violation.Photo = File.ReadAllBytes(FilePath);
+            if (FilePath != null) violation.Photo = File.ReadAllBytes(FilePath);
 
             DB.db.Violation.Add(violation);
             if (!DB.TrySave()) return;
