@@ -18,9 +18,9 @@ namespace ViolationNOT.Tests
         [Fact]
         public void StatusFollowsReview()
         {
-            Assert.Equal("В обработке", new Violation().StrigFormatIsReviewed);
-            Assert.Equal("Отклонено x", new Violation { IsReviewed = false, Comment = "x" }.StrigFormatIsReviewed);
-            Assert.Equal("Подтверждено", new Violation { IsReviewed = true }.StrigFormatIsReviewed);
+            Assert.Equal("В обработке", new Violation().StringFormatIsReviewed);
+            Assert.Equal("Отклонено x", new Violation { IsReviewed = false, Comment = "x" }.StringFormatIsReviewed);
+            Assert.Equal("Подтверждено", new Violation { IsReviewed = true }.StringFormatIsReviewed);
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace ViolationNOT
         public virtual User User { get; set; }
         public virtual ViolationType ViolationType { get; set; }
 
-        public string StrigFormatIsReviewed
+        public string StringFormatIsReviewed
         {
             get
             {
