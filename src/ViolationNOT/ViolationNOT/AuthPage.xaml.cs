@@ -23,7 +23,7 @@ namespace ViolationNOT
         {            
             if (string.IsNullOrEmpty(Login) || string.IsNullOrEmpty(Password))
             {
-                Helper.ErroreMessage($"Поля не заполнены");
+                Helper.ErroreMessage("Поля не заполнены");
                 return false;
             }
             else
@@ -31,7 +31,7 @@ namespace ViolationNOT
                 User user = DB.db.User.FirstOrDefault(x => x.Login == Login);
                 if (user == null)
                 {
-                    Helper.ErroreMessage($"Пользователь не найден");
+                    Helper.ErroreMessage("Пользователь не найден");
                     return false;
                 }
                 else

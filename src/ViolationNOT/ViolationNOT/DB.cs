@@ -17,7 +17,7 @@ namespace ViolationNOT
             catch (Exception ex)
             {
                 db.ChangeTracker.Entries().Where(x => x.State == EntityState.Added).ToList().ForEach(x => x.State = EntityState.Detached);
-                Helper.ErroreMessage($"{ex.Message}");
+                Helper.ErroreMessage(ex.Message);
                 return false;
             }
         }

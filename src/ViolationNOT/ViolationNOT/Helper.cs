@@ -9,12 +9,12 @@ namespace ViolationNOT
         public static User AuthUser;
         public static void ErroreMessage(string Message)
         {
-            MessageBox.Show($"{Message}", "Ошибка", MessageBoxButton.OK, MessageBoxImage.Error);
+            MessageBox.Show(Message, "Ошибка", MessageBoxButton.OK, MessageBoxImage.Error);
         }
 
         public static void InformMessage(string Message)
         {
-            MessageBox.Show($"{Message}", "Информация", MessageBoxButton.OK, MessageBoxImage.Asterisk);
+            MessageBox.Show(Message, "Информация", MessageBoxButton.OK, MessageBoxImage.Asterisk);
         }
 
         public static string Hash(string Password, string Stored)
